@@ -1,0 +1,3 @@
+namespace MCGalaxy.Events.PlayerEvents {
+    public enum NotifyActionType { BlockListSelected, BlockListToggled, SpawnUpdated }
+}
