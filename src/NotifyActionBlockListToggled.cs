@@ -9,6 +9,6 @@ namespace MCGalaxy.Events.PlayerEvents {
         /// Any nonzero ushort means opened; value must be a boxed ushort, else
         /// InvalidCastException.
         /// </summary>
-        public bool OpenedBlockMenu { get { return (ushort)value > 0 ? true : false; } }
+        public bool OpenedBlockMenu { get { return (ushort)value > 0; } }
     }
 }
